@@ -129,12 +129,11 @@ namespace DWL3000PCSYNC
                 else
                 {
                     // With Quarant 7, raw values of 64000 and above are mirrored against 65536 and
-                    // shown as negative. For example, 65036 becomes 500, then -(500 + 9000) / 100
-                    // = -95.00.
+                    // shown as negative. For example, 65036 mirrors to 500, then -(500 + 9000) / 100
+                    // = -95.00. The pushed raw value itself is left as it is.
                     if (Quarant == 7 && SAngleValue_x >= 64000)
                     {
-                        SAngleValue_x = (65536 - SAngleValue_x);
-                        SingleRealAngleX = (float)(SAngleValue_x + 9000) / 100;
+                        SingleRealAngleX = (float)((65536 - SAngleValue_x) + 9000) / 100;
                         SingleRealAngleX = -SingleRealAngleX;
                     }
                     else
@@ -792,9 +791,14 @@ namespace DWL3000PCSYNC
                 }
                 else if (StartToCapture == true)
                 {
-                     // The logged value has the same reference-zero and absolute-level corrections
-                     // as the display.
-                     SingleRealAngleX_save = (float)(SAngleValue_x - 9000) / 100;
+                     // The logged value is decoded from the raw reading as the display tick decodes
+                     // it, and has the same reference-zero and absolute-level corrections.
+                     if (DWL3000ParentForm.rtflag)
+                         SingleRealAngleX_save = (float)SAngleValue_x / 100;
+                     else if (Quarant == 7 && SAngleValue_x >= 64000)
+                         SingleRealAngleX_save = -(float)((65536 - SAngleValue_x) + 9000) / 100;
+                     else
+                         SingleRealAngleX_save = (float)(SAngleValue_x - 9000) / 100;
 
                     if (alt.Checked == true)
                     {
