@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -60,23 +61,25 @@ namespace DWL3000PCSYNC.Tests
         }
 
         /// <summary>
-        /// Runs an action that opens a modal window, such as a message box or a save dialog, and
-        /// hands that window to answer once it is shown. Returns the window's text.
+        /// Runs an action that opens modal windows, such as a message box or a save dialog, and hands
+        /// each to the next answer once it is shown; a window with no answer left is closed. Returns
+        /// the text of each window with the texts of its controls.
         /// </summary>
-        public static string WithModal(Action action, Action<Form> answer = null)
+        public static List<string> WithModals(Action action, params Action<Form>[] answers)
         {
-            string text = null;
+            List<string> seen = new List<string>();
+            Form answered = null;
             System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
-            Form before = Form.ActiveForm;
             timer.Tick += (sender, e) =>
             {
                 foreach (Form open in Application.OpenForms)
                 {
-                    if (open.Modal && open.Visible)
+                    if (open.Modal && open.Visible && open != answered)
                     {
-                        timer.Stop();
-                        text = open.Text + ": " + string.Join(" ", Texts(open));
-                        (answer ?? (f => f.Close()))(open);
+                        answered = open;
+                        FieldInfo message = open.GetType().GetField("msgbox_text", Members);
+                        seen.Add(open.Text + ": " + message?.GetValue(open) + string.Join(" ", Texts(open)));
+                        (seen.Count <= answers.Length ? answers[seen.Count - 1] : f => f.Close())(open);
                         return;
                     }
                 }
@@ -84,12 +87,28 @@ namespace DWL3000PCSYNC.Tests
             timer.Start();
             action();
             timer.Dispose();
-            return text;
+            return seen;
+        }
+
+        /// <summary>Answers a save dialog with a file name.</summary>
+        public static Action<Form> SaveAs(string path)
+        {
+            return dialog =>
+            {
+                foreach (Control control in dialog.Controls)
+                {
+                    if (control is ComboBox && control.Text.EndsWith(".xls"))
+                    {
+                        control.Text = path;
+                    }
+                }
+                ((Button)dialog.AcceptButton).PerformClick();
+            };
         }
 
         static string[] Texts(Control control)
         {
-            var texts = new System.Collections.Generic.List<string>();
+            List<string> texts = new List<string>();
             foreach (Control child in control.Controls)
             {
                 texts.Add(child.Text);
