@@ -197,9 +197,10 @@ namespace NationalInstruments.UI.WindowsForms
     }
 
     /// <summary>
-    /// An on/off switch: a click toggles Value, and every change of Value raises StateChanged.
+    /// A control that shows on or off in OnColor or OffColor; every change of Value raises
+    /// StateChanged.
     /// </summary>
-    public class Switch : Control, ISupportInitialize
+    public abstract class BooleanControl : Control, ISupportInitialize
     {
         bool value;
 
@@ -207,7 +208,6 @@ namespace NationalInstruments.UI.WindowsForms
 
         public Color OnColor { get; set; } = Color.Lime;
         public Color OffColor { get; set; } = Color.Gray;
-        public SwitchStyle SwitchStyle { get; set; }
 
         public bool Value
         {
@@ -230,6 +230,14 @@ namespace NationalInstruments.UI.WindowsForms
         public void EndInit()
         {
         }
+    }
+
+    /// <summary>
+    /// An on/off switch: a click toggles Value, and every change of Value raises StateChanged.
+    /// </summary>
+    public class Switch : BooleanControl
+    {
+        public SwitchStyle SwitchStyle { get; set; }
 
         protected override void OnClick(EventArgs e)
         {
@@ -256,14 +264,8 @@ namespace NationalInstruments.UI.WindowsForms
     /// SwitchWhenPressed a press toggles Value before Click is raised; every change of Value raises
     /// StateChanged.
     /// </summary>
-    public class Led : Control, ISupportInitialize
+    public class Led : BooleanControl
     {
-        bool value;
-
-        public event ActionEventHandler StateChanged;
-
-        public Color OnColor { get; set; } = Color.Lime;
-        public Color OffColor { get; set; } = Color.DarkGreen;
         public string Caption { get; set; }
         public Color CaptionBackColor { get; set; } = SystemColors.Control;
         public Color CaptionForeColor { get; set; } = SystemColors.ControlText;
@@ -273,28 +275,6 @@ namespace NationalInstruments.UI.WindowsForms
         public TimeSpan HoverInterval { get; set; }
         public BooleanInteractionMode InteractionMode { get; set; }
         public LedStyle LedStyle { get; set; }
-
-        public bool Value
-        {
-            get { return value; }
-            set
-            {
-                if (this.value != value)
-                {
-                    this.value = value;
-                    Invalidate();
-                    StateChanged?.Invoke(this, new ActionEventArgs());
-                }
-            }
-        }
-
-        public void BeginInit()
-        {
-        }
-
-        public void EndInit()
-        {
-        }
 
         protected override void OnMouseDown(MouseEventArgs e)
         {
