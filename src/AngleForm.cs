@@ -270,15 +270,15 @@ namespace DWL3000PCSYNC
                 // labels show "Over-range" and angleconvert_x/y keep their previous values.
                 if ((Math.Abs(RealAngleX) < 18) && (Math.Abs(RealAngleX) > -18) && (Math.Abs(RealAngleY) < 18) && (Math.Abs(RealAngleY) > -18))
                 {
-                    // The second argument comes from the Milliseconds component of the time since
-                    // the last append: 250 ms gives 0.25. The timestamps reset after each append,
-                    // so each gap is measured from the previous point.
+                    // The second argument is the time since the last append in seconds: 250 ms
+                    // gives 0.25. The timestamps reset after each append, so each gap is measured
+                    // from the previous point.
                     var pi1e3lot1 = System.DateTime.Now - put3_graph_time;
-                    waveformPlot1.PlotYAppend(RealAngleX, pi1e3lot1.Milliseconds * 0.001);
+                    waveformPlot1.PlotYAppend(RealAngleX, pi1e3lot1.TotalMilliseconds * 0.001);
                     put3_graph_time = System.DateTime.Now;
 
                     var pi1e3lot2 = System.DateTime.Now - put4_graph_time;
-                    waveformPlot2.PlotYAppend(RealAngleY, pi1e3lot2.Milliseconds * 0.001);
+                    waveformPlot2.PlotYAppend(RealAngleY, pi1e3lot2.TotalMilliseconds * 0.001);
                     put4_graph_time = System.DateTime.Now;
 
                     // Inch per foot is the tangent of the angle times 12: 1.00° gives tan
@@ -675,7 +675,9 @@ namespace DWL3000PCSYNC
                 if (!(switch1.Value == true))
                 {
                     // If the worker is still running, it keeps looping and picks up the new
-                    // StartToCapture on its own.
+                    // StartToCapture on its own. Its deadline may have passed while capture was
+                    // off, as after SAVE, so the next sample is counted from now.
+                    target_time = System.DateTime.Now + Interval_fixed;
                     if (backgroundWorker1.IsBusy != true)
                     {
                         backgroundWorker1.RunWorkerAsync();
@@ -731,6 +733,8 @@ namespace DWL3000PCSYNC
             k = 0;
             instant_j = 0;
             number_of_sample = 0;
+            // A cleared grid starts a new run, even after STOP.
+            stop_button = false;
 
             excel_vblock2.Cols.Count = ori_col;
             excel_vblock2.Rows.Count = ori_row; ;
@@ -797,9 +801,10 @@ namespace DWL3000PCSYNC
                     this.Cursor = Cursors.Default;
                     MessageBox.Show("Data is saved");
                 }
-                catch
+                catch (Exception ex)
                 {
-                    MessageBox.Show("Error!Data unable to save.Same file name in used!Please choose other file name or try it again!");
+                    this.Cursor = Cursors.Default;
+                    MessageBox.Show("Error!Data unable to save. " + ex.Message);
                 }
             }
         }
@@ -889,8 +894,8 @@ namespace DWL3000PCSYNC
                 label15.Visible = true;
                 label16.Visible = true;
 
-                // The reference labels show angleconvert_x/y, which hold whatever the last
-                // conversion wrote, whether from the display tick or the logging loop.
+                // The reference labels show angleconvert_x/y as the last display tick converted
+                // them.
                 if(radioButton_mm.Checked==true)
                 {
                     label15.Text = "Ref.: " + angleconvert_x.ToString("N2") + "mm/M";
@@ -1107,6 +1112,9 @@ namespace DWL3000PCSYNC
         {
             // The first sample falls one interval after the worker starts.
             target_time = System.DateTime.Now + Interval_fixed;
+            // The worker converts in its own locals, which hide the fields that AngleTimer_Tick
+            // converts in at the same time on the UI thread.
+            double angleconvert_x, angleconvert_y, OnDispVal, OnDispVal2;
 
             while (true)
             {
@@ -1536,8 +1544,8 @@ namespace DWL3000PCSYNC
                                                 {
                                                     if (stand == false)
                                                     {
-                                                        excel_vblock2[j, 2 + k * 4] = RealAngleX.ToString("N2") + "°";
-                                                        excel_vblock2[j, 3 + k * 4] = RealAngleY.ToString("N2") + "°";
+                                                        excel_vblock2[j, 2 + k * 4] = RealAngleX_save.ToString("N2") + "°";
+                                                        excel_vblock2[j, 3 + k * 4] = RealAngleY_save.ToString("N2") + "°";
                                                     }
                                                     else
                                                     {

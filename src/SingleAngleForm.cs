@@ -160,7 +160,7 @@ namespace DWL3000PCSYNC
                     label6.Visible = false;
 
                     TimeSpan wait = DateTime.Now - put2_graph_time;
-                    SingleWavePlot.PlotYAppend(SingleRealAngleX, wait.Milliseconds * 0.001);
+                    SingleWavePlot.PlotYAppend(SingleRealAngleX, wait.TotalMilliseconds * 0.001);
                     put2_graph_time = DateTime.Now;
 
                     if (radioButton_inch.Checked == true)
@@ -235,32 +235,9 @@ namespace DWL3000PCSYNC
                     else if (radioButton_mrad.Checked == true)
                     {
                         //proceed conversion
+                        // Milliradians are linear in the angle, so it is not folded as the tangent
+                        // units are.
                         angleconvert_x = SingleRealAngleX;
-                        OnDispVal = angleconvert_x;
-                        if (angleconvert_x < 0)
-                        {
-                            angleconvert_x = -angleconvert_x;
-                        }
-                        if (angleconvert_x == 45)
-                        {
-                            angleconvert_x = 1;
-                        }
-                        else
-                        {
-                            if (angleconvert_x > 90)
-                            {
-                                angleconvert_x = angleconvert_x - 90;
-                            }
-                            if (angleconvert_x > 45)
-                            {
-                                angleconvert_x = 90 - angleconvert_x;
-                            }
-
-                            if (OnDispVal < 0)
-                            {
-                                angleconvert_x = -angleconvert_x;
-                            }
-                        }
                         // 17.4532925 is 1000·π/180, so degrees become milliradians. For example,
                         // 1° gives 17.45.
                         angleconvert_x = angleconvert_x * 17.4532925;
@@ -269,33 +246,8 @@ namespace DWL3000PCSYNC
                     else if (radioButton_mil.Checked == true)
                     {
                         //proceed conversion
+                        // Mils are linear in the angle as well.
                         angleconvert_x = SingleRealAngleX;
-                        OnDispVal = angleconvert_x;
-                        if (angleconvert_x < 0)
-                        {
-                            angleconvert_x = -angleconvert_x;
-                        }
-                        if (angleconvert_x == 45)
-                        {
-                            angleconvert_x = 1;
-                        }
-                        else
-                        {
-                            if (angleconvert_x > 90)
-                            {
-                                angleconvert_x = angleconvert_x - 90;
-                            }
-                            if (angleconvert_x > 45)
-                            {
-                                angleconvert_x = 90 - angleconvert_x;
-                            }
-
-
-                            if (OnDispVal < 0)
-                            {
-                                angleconvert_x = -angleconvert_x;
-                            }
-                        }
                         // 17.777778 is 6400/360 NATO mils per degree. For example, 1° gives 17.78.
                         angleconvert_x = angleconvert_x * 17.777778;
                         SingleAngleXout.Text = "X: " + angleconvert_x.ToString("N2") + " mil";
@@ -416,6 +368,9 @@ namespace DWL3000PCSYNC
                 // controls go back to idle and the user is told to switch it.
                 if (switch1.Value == false)
                 {
+                    // A worker left running by SAVE still holds a passed deadline, so the next
+                    // sample is counted from now.
+                    target_time = DateTime.Now + Interval_fixed;
                     if (backgroundWorker1.IsBusy == false)
                     {
                         this.backgroundWorker1.RunWorkerAsync();
@@ -468,6 +423,8 @@ namespace DWL3000PCSYNC
             k = 0;
             instant_j = 0;
             number_of_sample = 000;
+            // A cleared grid starts a new run, even after STOP.
+            stop_button = false;
             // ori_col is the fixed column plus one three-column block. ori_row is the designer's
             // default row count.
             excel_vblock3.Cols.Count = ori_col;
@@ -514,10 +471,11 @@ namespace DWL3000PCSYNC
                     Cursor = Cursors.Default;
                     MessageBox.Show("Data is saved");
                 }
-                catch
+                catch (Exception ex)
                 {
-                    // Any failure while saving ends here with a single generic message.
-                    MessageBox.Show("Error!Data unable to save.Same file name in used!Please choose other file name or try it again!");
+                    // Any failure while saving ends here, and the message gives its reason.
+                    Cursor = Cursors.Default;
+                    MessageBox.Show("Error!Data unable to save. " + ex.Message);
                 }
 
             }
@@ -781,6 +739,9 @@ namespace DWL3000PCSYNC
         {
             // The first sample is due one full interval after the worker starts, not immediately.
             target_time = DateTime.Now + Interval_fixed;
+            // The worker converts in its own locals, which hide the fields that the display tick
+            // converts in at the same time on the UI thread.
+            double angleconvert_x, OnDispVal;
 
             while(true)
             {
@@ -947,31 +908,6 @@ namespace DWL3000PCSYNC
                                     {
                                         //proceed conversion
                                         angleconvert_x = SingleRealAngleX_save;
-                                        OnDispVal = angleconvert_x;
-                                        if (angleconvert_x < 0)
-                                        {
-                                            angleconvert_x = -angleconvert_x;
-                                        }
-                                        if (angleconvert_x == 45)
-                                        {
-                                            angleconvert_x = 1;
-                                        }
-                                        else
-                                        {
-                                            if (angleconvert_x > 90)
-                                            {
-                                                angleconvert_x = angleconvert_x - 90;
-                                            }
-                                            if (angleconvert_x > 45)
-                                            {
-                                                angleconvert_x = 90 - angleconvert_x;
-                                            }
-
-                                            if (OnDispVal < 0)
-                                            {
-                                                angleconvert_x = -angleconvert_x;
-                                            }
-                                        }
                                         angleconvert_x = angleconvert_x * 17.4532925;
                                         if (Stand == true)
                                         {
@@ -993,32 +929,6 @@ namespace DWL3000PCSYNC
                                     {
                                         //proceed conversion
                                         angleconvert_x = SingleRealAngleX_save;
-                                        OnDispVal = angleconvert_x;
-                                        if (angleconvert_x < 0)
-                                        {
-                                            angleconvert_x = -angleconvert_x;
-                                        }
-                                        if (angleconvert_x == 45)
-                                        {
-                                            angleconvert_x = 1;
-                                        }
-                                        else
-                                        {
-                                            if (angleconvert_x > 90)
-                                            {
-                                                angleconvert_x = angleconvert_x - 90;
-                                            }
-                                            if (angleconvert_x > 45)
-                                            {
-                                                angleconvert_x = 90 - angleconvert_x;
-                                            }
-
-
-                                            if (OnDispVal < 0)
-                                            {
-                                                angleconvert_x = -angleconvert_x;
-                                            }
-                                        }
                                         angleconvert_x = angleconvert_x * 17.777778;
                                         if (Stand == true)
                                         {
@@ -1042,11 +952,11 @@ namespace DWL3000PCSYNC
                                         {
                                             if (Math.Abs(SingleRealAngleX) > 90)
                                             {
-                                                excel_vblock3[j, 2 + (k * 3)] = "Over-range: " + SingleRealAngleX.ToString("0.00") + "°";
+                                                excel_vblock3[j, 2 + (k * 3)] = "Over-range: " + SingleRealAngleX_save.ToString("0.00") + "°";
                                             }
                                             else
                                             {
-                                                excel_vblock3[j, 2 + (k * 3)] = SingleRealAngleX.ToString("0.00") + "°";
+                                                excel_vblock3[j, 2 + (k * 3)] = SingleRealAngleX_save.ToString("0.00") + "°";
                                             }
                                         }
                                         else

@@ -94,6 +94,18 @@ namespace DWL3000PCSYNC.Tests
         }
 
         [Fact]
+        public void SingleAngleFormLogsMradLinearlyPastFortyFiveDegrees()
+        {
+            using (SingleAngleForm form = Single(14000))
+            {
+                Ui.Get<RadioButton>(form, "radioButton_mrad").Checked = true;
+                Capture(form, "Millisecond(ms)", 1, 10);
+                Assert.True(Ui.Pump(() => Idle(form)));
+                Assert.Equal("872.66 Mrad", Ui.Get<C1FlexGrid>(form, "excel_vblock3")[1, 2]);
+            }
+        }
+
+        [Fact]
         public void SingleAngleFormMovesToANewBlockOfColumnsAfterTheLastRow()
         {
             using (SingleAngleForm form = Single())
@@ -169,6 +181,33 @@ namespace DWL3000PCSYNC.Tests
                 Assert.Equal(100, grid.Rows.Count);
                 Assert.Equal(5, grid.Cols.Count);
                 Assert.Equal("N-Samples", grid[0, 1]);
+
+                // STOP, then CLEAR: the next CAPTURE starts a new run of the chosen samples.
+                var worker = Ui.Get<System.ComponentModel.BackgroundWorker>(form, "backgroundWorker1");
+                Assert.True(Ui.Pump(() => !worker.IsBusy));
+                Capture(form, "Second(s)", 2, 1);
+                Assert.True(Ui.Pump(() => grid[1, 1] != null));
+                Ui.Click(form, "button_stop");
+                Assert.True(Ui.Pump(() => !worker.IsBusy));
+                Ui.Click(form, "button_clear");
+                Ui.Click(form, "button_start");
+                Assert.True(Ui.Pump(() => Idle(form)));
+                Assert.Equal(2L, grid[2, 1]);
+            }
+        }
+
+        [Fact]
+        public void AngleFormGoesOnLoggingWhenCaptureFollowsALongSave()
+        {
+            using (AngleForm form = Angle())
+            {
+                C1FlexGrid grid = Ui.Get<C1FlexGrid>(form, "excel_vblock2");
+                Capture(form, "Second(s)", 2, 1);
+                Assert.True(Ui.Pump(() => grid[1, 1] != null));
+                Ui.WithModals(() => Ui.Click(form, "button_save"), dialog => { System.Threading.Thread.Sleep(2500); dialog.Close(); });
+                Ui.Click(form, "button_start");
+                Assert.True(Ui.Pump(() => Idle(form)));
+                Assert.Equal(4L, grid[4, 1]);
             }
         }
 

@@ -81,6 +81,20 @@ namespace DWL3000PCSYNC.Tests
         }
 
         [Fact]
+        public void SingleAngleFormScalesMradAndMilLinearlyPastFortyFiveDegrees()
+        {
+            using (SingleAngleForm form = Single(14000))
+            {
+                Ui.Get<RadioButton>(form, "radioButton_mrad").Checked = true;
+                Ui.Run(form, "SingleAngleWaveTimer_Tick");
+                Assert.Equal("X: 872.66 Mrad", Ui.Text(form, "SingleAngleXout"));
+                Ui.Get<RadioButton>(form, "radioButton_mil").Checked = true;
+                Ui.Run(form, "SingleAngleWaveTimer_Tick");
+                Assert.Equal("X: 888.89 mil", Ui.Text(form, "SingleAngleXout"));
+            }
+        }
+
+        [Fact]
         public void SingleAngleFormTurnsRedPastNinetyAndReportsOverRangePastNinetyThree()
         {
             using (SingleAngleForm red = Single(18100))
