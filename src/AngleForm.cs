@@ -81,7 +81,7 @@ namespace DWL3000PCSYNC
         private int k;
         private int number_of_sample;
         private bool stop_button;
-        private bool swith_starttocapture_change;
+        private bool switch_starttocapture_change;
         private System.ComponentModel.IContainer components;
         private Timer AngleTimer;
         private GroupBox groupBox1;
@@ -174,7 +174,7 @@ namespace DWL3000PCSYNC
         /// When set, the display shows label1 instead of updating, and logged rows get "N.A." for
         /// both axes.
         /// </summary>
-        public bool ChildAngleAtand { set { stand = value; } }
+        public bool ChildAngleStand { set { stand = value; } }
 
         public int ChildAngleChannelY
         {
@@ -273,12 +273,12 @@ namespace DWL3000PCSYNC
                     // The second argument is the time since the last append in seconds: 250 ms
                     // gives 0.25. The timestamps reset after each append, so each gap is measured
                     // from the previous point.
-                    var pi1e3lot1 = System.DateTime.Now - put3_graph_time;
-                    waveformPlot1.PlotYAppend(RealAngleX, pi1e3lot1.TotalMilliseconds * 0.001);
+                    var plot1_gap = System.DateTime.Now - put3_graph_time;
+                    waveformPlot1.PlotYAppend(RealAngleX, plot1_gap.TotalMilliseconds * 0.001);
                     put3_graph_time = System.DateTime.Now;
 
-                    var pi1e3lot2 = System.DateTime.Now - put4_graph_time;
-                    waveformPlot2.PlotYAppend(RealAngleY, pi1e3lot2.TotalMilliseconds * 0.001);
+                    var plot2_gap = System.DateTime.Now - put4_graph_time;
+                    waveformPlot2.PlotYAppend(RealAngleY, plot2_gap.TotalMilliseconds * 0.001);
                     put4_graph_time = System.DateTime.Now;
 
                     // Inch per foot is the tangent of the angle times 12: 1.00° gives tan
@@ -830,7 +830,7 @@ namespace DWL3000PCSYNC
                 if(StartToCapture==true)
                 {
                     StartToCapture = false;
-                    swith_starttocapture_change = true;
+                    switch_starttocapture_change = true;
                 }
 
                 AngleTimer.Enabled = false;
@@ -839,9 +839,9 @@ namespace DWL3000PCSYNC
             {
                 AngleTimer.Enabled = true;
 
-                if(swith_starttocapture_change==true)
+                if(switch_starttocapture_change==true)
                 {
-                    swith_starttocapture_change = false;
+                    switch_starttocapture_change = false;
                     StartToCapture = true;
                 }
 

@@ -64,7 +64,7 @@ namespace DWL3000PCSYNC
                     single.ChildSingleAngleChannelX = reading.ChannelX;
                     single.ChildSingleAngleTempC = reading.TempC;
                     single.ChildMeter_Stand = reading.Stand;
-                    single.ChildMeter_Quarant = reading.Quadrant;
+                    single.ChildMeter_Quadrant = reading.Quadrant;
                 }
                 else if (child is DualAxisForm dual)
                 {
@@ -76,7 +76,7 @@ namespace DWL3000PCSYNC
                 {
                     angle.ChildAngleChannelX = reading.ChannelX;
                     angle.ChildAngleChannelY = reading.ChannelY;
-                    angle.ChildAngleAtand = reading.Stand;
+                    angle.ChildAngleStand = reading.Stand;
                     angle.ChildAngleTempC = reading.TempC;
                 }
             }

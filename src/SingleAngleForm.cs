@@ -23,7 +23,7 @@ namespace DWL3000PCSYNC
         /// index.
         /// </summary>
         long h = 1;
-        int j=1, k=0, Quarant;
+        int j=1, k=0, Quadrant;
         int instant_j = 0;
         int dataadd, durationadd;
         int SAngleValue_x; 
@@ -68,7 +68,7 @@ namespace DWL3000PCSYNC
         bool restart_worker;
         int number_of_sample;
         bool stop_button;
-        bool swith_starttocapture_change;
+        bool switch_starttocapture_change;
 
         public SingleAngleForm()
         {
@@ -77,7 +77,7 @@ namespace DWL3000PCSYNC
             this.comboBox1.Items.Add("Second(s)");
             this.comboBox1.Items.Add("Millisecond(ms)");
         }
-        public int ChildMeter_Quarant { set { Quarant = value; } }
+        public int ChildMeter_Quadrant { set { Quadrant = value; } }
         public bool ChildMeter_Stand { set { Stand = value; } }
         /// <summary>
         /// The raw value is kept in meter_value. With rtflag set, 120000000 is removed and the rest
@@ -128,10 +128,10 @@ namespace DWL3000PCSYNC
                 }
                 else
                 {
-                    // With Quarant 7, raw values of 64000 and above are mirrored against 65536 and
+                    // With Quadrant 7, raw values of 64000 and above are mirrored against 65536 and
                     // shown as negative. For example, 65036 mirrors to 500, then -(500 + 9000) / 100
                     // = -95.00. The pushed raw value itself is left as it is.
-                    if (Quarant == 7 && SAngleValue_x >= 64000)
+                    if (Quadrant == 7 && SAngleValue_x >= 64000)
                     {
                         SingleRealAngleX = (float)((65536 - SAngleValue_x) + 9000) / 100;
                         SingleRealAngleX = -SingleRealAngleX;
@@ -159,8 +159,8 @@ namespace DWL3000PCSYNC
                 {
                     label6.Visible = false;
 
-                    TimeSpan wait = DateTime.Now - put2_graph_time;
-                    SingleWavePlot.PlotYAppend(SingleRealAngleX, wait.TotalMilliseconds * 0.001);
+                    TimeSpan plot_gap = DateTime.Now - put2_graph_time;
+                    SingleWavePlot.PlotYAppend(SingleRealAngleX, plot_gap.TotalMilliseconds * 0.001);
                     put2_graph_time = DateTime.Now;
 
                     if (radioButton_inch.Checked == true)
@@ -482,14 +482,14 @@ namespace DWL3000PCSYNC
         }
         private void switch1_StateChanged(object sender, NationalInstruments.UI.ActionEventArgs e)
         {
-            // Freezing stops the live display and pauses logging. swith_starttocapture_change
+            // Freezing stops the live display and pauses logging. switch_starttocapture_change
             // remembers that logging was running so that unfreezing resumes it.
             if (switch1.Value == true)
             {
                 if (StartToCapture == true)
                 {
                     StartToCapture = false;
-                    swith_starttocapture_change = true;
+                    switch_starttocapture_change = true;
                 }
                 SingleAngleWaveTimer.Enabled = false;
             }
@@ -498,9 +498,9 @@ namespace DWL3000PCSYNC
             else
             {
                 SingleAngleWaveTimer.Enabled = true;
-                if (swith_starttocapture_change == true)
+                if (switch_starttocapture_change == true)
                 {
-                    swith_starttocapture_change = false;
+                    switch_starttocapture_change = false;
                     StartToCapture = true;
                 }
                 // Setting target_time to now makes the worker take a sample straight away after an
@@ -756,7 +756,7 @@ namespace DWL3000PCSYNC
                      // it, and has the same reference-zero and absolute-level corrections.
                      if (DWL3000ParentForm.rtflag)
                          SingleRealAngleX_save = (float)SAngleValue_x / 100;
-                     else if (Quarant == 7 && SAngleValue_x >= 64000)
+                     else if (Quadrant == 7 && SAngleValue_x >= 64000)
                          SingleRealAngleX_save = -(float)((65536 - SAngleValue_x) + 9000) / 100;
                      else
                          SingleRealAngleX_save = (float)(SAngleValue_x - 9000) / 100;
@@ -771,12 +771,12 @@ namespace DWL3000PCSYNC
                         SingleRealAngleX_save = SingleRealAngleX_save - (abs_offset/2);
                     }
 
-                    TimeSpan Time2Console = target_time - DateTime.Now;
+                    TimeSpan target_instantaneous = target_time - DateTime.Now;
 
                     // A sample is due once target_time has been reached. That means the remaining
                     // span has no whole hours, minutes or seconds and is at most 0.1 ms, which
                     // includes any negative overshoot.
-                    if ((Time2Console.Hours == 0) && (Time2Console.Minutes == 0) && (Time2Console.Seconds == 0) && (Time2Console.TotalMilliseconds <= 0.1))
+                    if ((target_instantaneous.Hours == 0) && (target_instantaneous.Minutes == 0) && (target_instantaneous.Seconds == 0) && (target_instantaneous.TotalMilliseconds <= 0.1))
                     {
                         if (h <= number_of_sample)
                         {

@@ -26,7 +26,7 @@ namespace DWL3000PCSYNC.Tests
             SingleAngleForm form = new SingleAngleForm();
             form.Show();
             form.ChildMeter_Stand = stand;
-            form.ChildMeter_Quarant = quadrant;
+            form.ChildMeter_Quadrant = quadrant;
             form.ChildSingleAngleChannelX = channel;
             Ui.Run(form, "SingleAngleWaveTimer_Tick");
             return form;
@@ -47,7 +47,7 @@ namespace DWL3000PCSYNC.Tests
         {
             AngleForm form = new AngleForm();
             form.Show();
-            form.ChildAngleAtand = stand;
+            form.ChildAngleStand = stand;
             form.ChildAngleChannelX = x;
             form.ChildAngleChannelY = y;
             Ui.Run(form, "AngleTimer_Tick");
