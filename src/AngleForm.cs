@@ -203,12 +203,12 @@ namespace DWL3000PCSYNC
             var mult = 1;
             if (value < 0)
             {
-                value = (int)(((int)(value * 100) - mult / 2) / mult) * mult;
+                value = ((int)(value * 100) - mult / 2) / mult * mult;
                 value = value / 100;
             }
             else
             {
-                value = (int)(((int)(value * 100) + mult / 2) / mult) * mult;
+                value = ((int)(value * 100) + mult / 2) / mult * mult;
                 value = value / 100;
             }
             return value;
@@ -354,8 +354,8 @@ namespace DWL3000PCSYNC
                         }
 
                         // Rise per run times 12 gives inches per foot.
-                        angleconvert_x = angleconvert_x*(12);
-                        angleconvert_y = angleconvert_y*(12);
+                        angleconvert_x = angleconvert_x * 12;
+                        angleconvert_y = angleconvert_y * 12;
 
                         AngleXout.Text = "X: " + angleconvert_x.ToString("N3") + " In/FT";
                         AngleYout.Text = "Y: " + angleconvert_y.ToString("N3") + " In/FT";
@@ -429,8 +429,8 @@ namespace DWL3000PCSYNC
                             angleconvert_y = -angleconvert_y;
                         }
 
-                        angleconvert_x = angleconvert_x * (1000);
-                        angleconvert_y = angleconvert_y * (1000);
+                        angleconvert_x = angleconvert_x * 1000;
+                        angleconvert_y = angleconvert_y * 1000;
 
                         AngleXout.Text = "X: " + angleconvert_x.ToString("N2") + " mm/M";
                         AngleYout.Text = "Y: " + angleconvert_y.ToString("N2") + " mm/M";
@@ -500,8 +500,8 @@ namespace DWL3000PCSYNC
                             angleconvert_y = -angleconvert_y;
                         }
 
-                        angleconvert_x = angleconvert_x * (17.4532925);
-                        angleconvert_y = angleconvert_y * (17.4532925);
+                        angleconvert_x = angleconvert_x * 17.4532925;
+                        angleconvert_y = angleconvert_y * 17.4532925;
 
                         AngleXout.Text = "X: " + angleconvert_x.ToString("N2") + " mrad";
                         AngleYout.Text = "Y: " + angleconvert_y.ToString("N2") + " mrad";
@@ -571,8 +571,8 @@ namespace DWL3000PCSYNC
                             angleconvert_y = -angleconvert_y;
                         }
 
-                        angleconvert_x = angleconvert_x * (17.777778);
-                        angleconvert_y = angleconvert_y * (17.777778);
+                        angleconvert_x = angleconvert_x * 17.777778;
+                        angleconvert_y = angleconvert_y * 17.777778;
 
                         AngleXout.Text = "X: " + angleconvert_x.ToString("N2") + " mil";
                         AngleYout.Text = "Y: " + angleconvert_y.ToString("N2") + " mil";
@@ -737,7 +737,7 @@ namespace DWL3000PCSYNC
             stop_button = false;
 
             excel_vblock2.Cols.Count = ori_col;
-            excel_vblock2.Rows.Count = ori_row; ;
+            excel_vblock2.Rows.Count = ori_row;
         }
 
         /// <summary>
@@ -796,8 +796,7 @@ namespace DWL3000PCSYNC
                     this.Cursor = Cursors.WaitCursor;
                     // IncludeFixedCells writes the header row and the fixed column into the file
                     // as well.
-                    var flagsNew = C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells;
-                    excel_vblock2.SaveGrid(savefile.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, flagsNew);
+                    excel_vblock2.SaveGrid(savefile.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
                     this.Cursor = Cursors.Default;
                     MessageBox.Show("Data is saved");
                 }
@@ -961,11 +960,11 @@ namespace DWL3000PCSYNC
             // timer stops once 10 s is reached.
             diff = DateTime.Now - start;
 
-            if (Convert.ToInt16(diff.Seconds) <= countdown)
+            if (diff.Seconds <= countdown)
             {
                 label17.Text = "Please wait, reading in progress...";
                 // Progress is whole seconds times 10, so 3 s shows 30 and 10 s shows 100.
-                progressBar1.Value = Convert.ToInt16((diff.Seconds) * countdown);
+                progressBar1.Value = diff.Seconds * countdown;
 
                 // Full progress is 100, which is ori_row reused. Changing ori_row for the grid
                 // would also change when a calibration reading completes.
@@ -1284,8 +1283,8 @@ namespace DWL3000PCSYNC
                                                         angleconvert_y = -angleconvert_y;
                                                     }
 
-                                                    angleconvert_x = angleconvert_x * (12);
-                                                    angleconvert_y = angleconvert_y * (12);
+                                                    angleconvert_x = angleconvert_x * 12;
+                                                    angleconvert_y = angleconvert_y * 12;
 
                                                     // While stand is set, the row still gets a number
                                                     // and time, but both axis cells read "N.A.".
@@ -1368,8 +1367,8 @@ namespace DWL3000PCSYNC
                                                         angleconvert_y = -angleconvert_y;
                                                     }
 
-                                                    angleconvert_x = angleconvert_x * (1000);
-                                                    angleconvert_y = angleconvert_y * (1000);
+                                                    angleconvert_x = angleconvert_x * 1000;
+                                                    angleconvert_y = angleconvert_y * 1000;
 
                                                     if (stand == false)
                                                     {
@@ -1446,8 +1445,8 @@ namespace DWL3000PCSYNC
                                                         angleconvert_y = -angleconvert_y;
                                                     }
 
-                                                    angleconvert_x = angleconvert_x * (17.4532925);
-                                                    angleconvert_y = angleconvert_y * (17.4532925);
+                                                    angleconvert_x = angleconvert_x * 17.4532925;
+                                                    angleconvert_y = angleconvert_y * 17.4532925;
 
                                                     if (stand == false)
                                                     {
@@ -1526,8 +1525,8 @@ namespace DWL3000PCSYNC
                                                         angleconvert_y = -angleconvert_y;
                                                     }
 
-                                                    angleconvert_x = angleconvert_x * (17.777778);
-                                                    angleconvert_y = angleconvert_y * (17.777778);
+                                                    angleconvert_x = angleconvert_x * 17.777778;
+                                                    angleconvert_y = angleconvert_y * 17.777778;
 
                                                     if (stand == false)
                                                     {

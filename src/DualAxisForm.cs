@@ -172,11 +172,11 @@ namespace DWL3000PCSYNC
                         }
                         else
                         {
-                            if (angleconvert_x > (double)90)
+                            if (angleconvert_x > 90)
                             {
-                                angleconvert_x = angleconvert_x - (double)90;
+                                angleconvert_x = angleconvert_x - 90;
                             }
-                            if (angleconvert_x > (double)45)
+                            if (angleconvert_x > 45)
                             {
                                 angleconvert_x = 90 - angleconvert_x;
                             }
@@ -206,11 +206,11 @@ namespace DWL3000PCSYNC
                         else
                         {
 
-                            if (angleconvert_y > (double)90)
+                            if (angleconvert_y > 90)
                             {
-                                angleconvert_y = angleconvert_y - (double)90;
+                                angleconvert_y = angleconvert_y - 90;
                             }
-                            if (angleconvert_y > (double)45)
+                            if (angleconvert_y > 45)
                             {
                                 angleconvert_y = 90 - angleconvert_y;
                             }
@@ -243,11 +243,11 @@ namespace DWL3000PCSYNC
                         else
                         {
 
-                            if (angleconvert_x > (double)90)
+                            if (angleconvert_x > 90)
                             {
-                                angleconvert_x = angleconvert_x - (double)90;
+                                angleconvert_x = angleconvert_x - 90;
                             }
-                            if (angleconvert_x > (double)45)
+                            if (angleconvert_x > 45)
                             {
                                 angleconvert_x = 90 - angleconvert_x;
                             }
@@ -260,7 +260,7 @@ namespace DWL3000PCSYNC
                             }
                         }
        
-                        angleconvert_x = angleconvert_x * (double)1000;
+                        angleconvert_x = angleconvert_x * 1000;
                         ConversionXvalue.Text = angleconvert_x.ToString("N2") + " mm/M";
 
                         angleconvert_y = Dual_Y;
@@ -278,11 +278,11 @@ namespace DWL3000PCSYNC
                         else
                         {
 
-                            if (angleconvert_y > (double)90)
+                            if (angleconvert_y > 90)
                             {
-                                angleconvert_y = angleconvert_y - (double)90;
+                                angleconvert_y = angleconvert_y - 90;
                             }
-                            if (angleconvert_y > (double)45)
+                            if (angleconvert_y > 45)
                             {
                                 angleconvert_y = 90 - angleconvert_y;
                             }
@@ -295,7 +295,7 @@ namespace DWL3000PCSYNC
                             }
                         }
 
-                        angleconvert_y = angleconvert_y * (double)1000;
+                        angleconvert_y = angleconvert_y * 1000;
                         ConversionYvalue.Text = angleconvert_y.ToString("N2") + " mm/M";
                     }
                     else if (radioButton_mrad.Checked)
@@ -314,11 +314,11 @@ namespace DWL3000PCSYNC
                         }
                         else
                         {
-                            if (angleconvert_x > (double)90)
+                            if (angleconvert_x > 90)
                             {
-                                angleconvert_x = angleconvert_x - (double)90;
+                                angleconvert_x = angleconvert_x - 90;
                             }
-                            if (angleconvert_x > (double)45)
+                            if (angleconvert_x > 45)
                             {
                                 angleconvert_x = 90 - angleconvert_x;
                             }
@@ -348,11 +348,11 @@ namespace DWL3000PCSYNC
                         else
                         {
 
-                            if (angleconvert_y > (double)90)
+                            if (angleconvert_y > 90)
                             {
-                                angleconvert_y = angleconvert_y - (double)90;
+                                angleconvert_y = angleconvert_y - 90;
                             }
-                            if (angleconvert_y > (double)45)
+                            if (angleconvert_y > 45)
                             {
                                 angleconvert_y = 90 - angleconvert_y;
                             }
@@ -383,11 +383,11 @@ namespace DWL3000PCSYNC
                         else
                         {
 
-                            if (angleconvert_x > (double)90)
+                            if (angleconvert_x > 90)
                             {
-                                angleconvert_x = angleconvert_x - (double)90;
+                                angleconvert_x = angleconvert_x - 90;
                             }
-                            if (angleconvert_x > (double)45)
+                            if (angleconvert_x > 45)
                             {
                                 angleconvert_x = 90 - angleconvert_x;
                             }
@@ -415,11 +415,11 @@ namespace DWL3000PCSYNC
                         }
                         else
                         {
-                            if (angleconvert_y > (double)90)
+                            if (angleconvert_y > 90)
                             {
-                                angleconvert_y = angleconvert_y - (double)90;
+                                angleconvert_y = angleconvert_y - 90;
                             }
-                            if (angleconvert_y > (double)45)
+                            if (angleconvert_y > 45)
                             {
                                 angleconvert_y = 90 - angleconvert_y;
                             }
@@ -581,10 +581,10 @@ namespace DWL3000PCSYNC
             // diff.Seconds counts whole seconds, so the bar moves in steps of 10 and reaches 100
             // at 10 s. Example: 3.7 s → 30. The reading is taken on the first tick that reaches
             // 100.
-            if (Convert.ToInt16(diff.Seconds) <= countdown)
+            if (diff.Seconds <= countdown)
             {
                 label6.Text = "Please wait, reading in progress...";
-                progressBar1.Value = (int)Convert.ToInt16(diff.Seconds * countdown);
+                progressBar1.Value = diff.Seconds * countdown;
 
                 if (progressBar1.Value == 100)
                 {

@@ -88,11 +88,9 @@ namespace DWL3000PCSYNC
 
         public static Font ChangeFontSize(Font font, int fontSize)
         {
-            float temp = font.Size;
-
             // A new Font is created only when the size changes. This tick runs every millisecond
             // and would otherwise allocate a font each time.
-            if (temp != fontSize)
+            if (font.Size != fontSize)
             {
                 font = new Font(font.Name, fontSize, font.Style, font.Unit, font.GdiCharSet, font.GdiVerticalFont);
             }
@@ -422,7 +420,7 @@ namespace DWL3000PCSYNC
 
             k = 0;
             instant_j = 0;
-            number_of_sample = 000;
+            number_of_sample = 0;
             // A cleared grid starts a new run, even after STOP.
             stop_button = false;
             // ori_col is the fixed column plus one three-column block. ori_row is the designer's
@@ -466,8 +464,7 @@ namespace DWL3000PCSYNC
                     Cursor = Cursors.WaitCursor;
                     // IncludeFixedCells writes the header row and the fixed column into the file
                     // as well.
-                    C1.Win.C1FlexGrid.FileFlags flags = C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells;
-                    this.excel_vblock3.SaveGrid(saveFileDialog1.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, flags);
+                    this.excel_vblock3.SaveGrid(saveFileDialog1.FileName, C1.Win.C1FlexGrid.FileFormatEnum.Excel, C1.Win.C1FlexGrid.FileFlags.IncludeFixedCells);
                     Cursor = Cursors.Default;
                     MessageBox.Show("Data is saved");
                 }
@@ -629,12 +626,12 @@ namespace DWL3000PCSYNC
         {           
             diff = DateTime.Now - start;
 
-            if (Convert.ToInt16(diff.Seconds) <= countdown)
+            if (diff.Seconds <= countdown)
             {
                 label7.Text = "Please wait, reading in progress...";
                 // Only the Seconds component of the elapsed time is used, so the bar moves in
                 // steps of 10: 0, 10, ... 100.
-                progressBar1.Value = Convert.ToInt16((diff.Seconds) * countdown);
+                progressBar1.Value = diff.Seconds * countdown;
 
                 // ori_row is 100 here, the value the bar reaches after countdown (10) seconds at
                 // 10 per second. This ends one reading phase.
@@ -789,7 +786,7 @@ namespace DWL3000PCSYNC
                             // block.
                             if ((j % (max_row)) == 0)
                             {
-                                excel_vblock3[j, (fixed_col_row * 1) + (k * 3)] = ">>";
+                                excel_vblock3[j, fixed_col_row + (k * 3)] = ">>";
                                 excel_vblock3[j, 2 + (k * 3)] = ">>";
                                 excel_vblock3[j, 3 + (k * 3)] = ">>";
                                 k++;
@@ -801,7 +798,7 @@ namespace DWL3000PCSYNC
                             }
                             else
                             {
-                                excel_vblock3[j, (fixed_col_row * 1) + (k * 3)] = h;
+                                excel_vblock3[j, fixed_col_row + (k * 3)] = h;
                                 if (SingleRealAngleX <= 93 && SingleRealAngleX >= -93)
                                 {
                                     if (radioButton_inch.Checked == true)
