@@ -717,14 +717,13 @@ namespace DWL3000PCSYNC
 
             for (var i = 0; i <= new_col - 1; i++)
             {
-                // This k is local and hides the block-index field k, which is reset below. Row 0,
-                // with the headers, is left as is.
-                for (var k = 0; k < new_row - 1; k++)
+                // Row 0, with the headers, is left as is.
+                for (var row = 0; row < new_row - 1; row++)
                 {
-                    excel_vblock2[k + 1, 1 + i * 4] = null;
-                    excel_vblock2[k + 1, 2 + i * 4] = null;
-                    excel_vblock2[k + 1, 3 + i * 4] = null;
-                    excel_vblock2[k + 1, 4 + i * 4] = null;
+                    excel_vblock2[row + 1, 1 + i * 4] = null;
+                    excel_vblock2[row + 1, 2 + i * 4] = null;
+                    excel_vblock2[row + 1, 3 + i * 4] = null;
+                    excel_vblock2[row + 1, 4 + i * 4] = null;
                 }
             }
 
